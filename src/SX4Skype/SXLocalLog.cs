@@ -16,9 +16,11 @@ namespace SX4Skype
 
         public static void Init()
         {
-            // The path is a verbatim string, so the separators come out doubled. Windows accepts
-            // this, but the folder must already exist, because CreateFile does not create it.
-            string fileName = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\\SX4Skype\\Log.db3";
+            // The path is a verbatim string, so the separators come out doubled, which Windows
+            // accepts. CreateFile does not create the folder, so it is created first.
+            string folder = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\\SX4Skype";
+            Directory.CreateDirectory(folder);
+            string fileName = folder + @"\\Log.db3";
 			if (!File.Exists(fileName))
 				SQLiteConnection.CreateFile(fileName);
 			m_Connection = new SQLiteConnection("Data Source=" + fileName);
@@ -125,12 +127,11 @@ namespace SX4Skype
 			string cmd = "";
 			string category_string = "";
 			SQLiteCommand command = m_Connection.CreateCommand();
-			if (category != null)
+			if (category != null && category.Length > 0)
 			{
 				for (int i = 0; i < category.Length; i++)
 					category_string += category[i] + ",";
-				// Removes the trailing comma. An empty array leaves an empty string, and Substring
-				// would then get length -1 and throw.
+				// Removes the trailing comma. An empty array skips this and stores an empty list.
 				category_string = category_string.Substring(0, category_string.Length - 1);
 			}
 
@@ -172,6 +173,7 @@ namespace SX4Skype
 							category_string = categories;
 					}
 				}
+				reader.Dispose();
 				m_Connection.Close();
 
 				if( Action != 0 )
