@@ -262,6 +262,7 @@ namespace SX4Skype
             }
             if (dataFound)
             {
+                LogsBindingSource.Position = 0;
                 RefreshLogs();
             }
         }

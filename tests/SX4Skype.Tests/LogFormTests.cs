@@ -53,14 +53,16 @@ namespace SX4Skype.Tests
             {
                 form.Show();
                 DataGridView grid = Grid(form);
-                string archived = (string)grid.Rows[0].Cells["content"].Value;
+                DataGridViewRow last = grid.Rows[grid.Rows.Count - 1];
+                string archived = (string)last.Cells["content"].Value;
+                grid.CurrentCell = last.Cells["type"];
                 grid.ClearSelection();
-                grid.Rows[0].Selected = true;
+                last.Selected = true;
 
                 var navigator = (BindingNavigator)form.Controls.Find("LogsBindingNavigator", true).Single();
                 navigator.Items["bindingNavigatorDeleteItem"].PerformClick();
 
-                Assert.Equal(new[] { "Message" }, Types(grid));
+                Assert.Equal(new[] { "Call" }, Types(grid));
                 Assert.Equal(1, SXLocalLog.GetDataCount());
                 Assert.False(File.Exists(archived));
             }
