@@ -47,7 +47,7 @@ namespace Skype
                         break;
                     case "call":
                         CallStarted?.Invoke(f[1], f[2], f[3], ParseTime(f[4]));
-                        CallEnded?.Invoke(f[1], ParseTime(f[5]), f[6]);
+                        CallEnded?.Invoke(f[1], ParseTime(f[5]), f[6] != "" ? f[6] : null);
                         break;
                 }
             }

@@ -27,6 +27,7 @@ namespace SX4Skype.Tests
                 "chat\tc1\tbob\talice\t2026-12-13 10:00:00\tHello",
                 "chat\tc1\talice\tbob\t2026-12-13 10:01:00\tHi",
                 "call\tk1\tbob\talice\t2026-12-13 10:05:00\t2026-12-13 10:07:00\t" + recording,
+                "call\tk2\tbob\talice\t2026-12-13 10:08:00\t2026-12-13 10:09:00\t",
             });
             System.Environment.SetEnvironmentVariable("SKYPE_EVENTS", events);
             try
@@ -34,11 +35,12 @@ namespace SX4Skype.Tests
                 using (var form = new SX4SkypeForm())
                 {
                     var rows = SXLocalLog.GetData("type, user, content").Tables[0].Rows.Cast<System.Data.DataRow>().ToList();
-                    Assert.Equal(new[] { "Call", "Message" }, rows.Select(r => (string)r["type"]));
+                    Assert.Equal(new[] { "Call", "Call", "Message" }, rows.Select(r => (string)r["type"]));
                     Assert.All(rows, r => Assert.Equal("alice", r["user"]));
-                    Assert.Equal(new[] { "Hello", "Hi" }, System.Xml.Linq.XDocument.Load((string)rows[1]["content"]).Root.Elements().Select(m => m.Value));
-                    Assert.Equal(new byte[] { 82, 73, 70, 70 }, File.ReadAllBytes((string)rows[0]["content"]));
-                    Assert.Equal("Logged events: 2", Find<Label>(form, "DataCountLabel").Text);
+                    Assert.Equal(new[] { "Hello", "Hi" }, System.Xml.Linq.XDocument.Load((string)rows[2]["content"]).Root.Elements().Select(m => m.Value));
+                    Assert.Equal(new byte[] { 82, 73, 70, 70 }, File.ReadAllBytes((string)rows[1]["content"]));
+                    Assert.Equal("", rows[0]["content"]);
+                    Assert.Equal("Logged events: 3", Find<Label>(form, "DataCountLabel").Text);
                     Assert.Equal("Bob Builder", form.GetUserFullName("bob"));
                     Assert.Equal("alice", form.GetUserFullName("alice"));
                 }
