@@ -8,7 +8,7 @@ namespace SX4Skype
 {
     /// <summary>
     /// Static log store over one SQLite connection. Each method opens the connection and closes it
-    /// again, so Init must run first.
+    /// again, also when a query throws, so Init must run first.
     /// </summary>
     class SXLocalLog
     {
@@ -80,12 +80,18 @@ namespace SX4Skype
 			}
 
 			m_Connection.Open();
-			command.CommandText = cmd;
-			if(LogID == "")
-				LogID = command.ExecuteScalar().ToString();
-			else
-				command.ExecuteNonQuery();
-			m_Connection.Close();
+			try
+			{
+				command.CommandText = cmd;
+				if(LogID == "")
+					LogID = command.ExecuteScalar().ToString();
+				else
+					command.ExecuteNonQuery();
+			}
+			finally
+			{
+				m_Connection.Close();
+			}
 
 			// Copy content file to storage
 			if (ContentFile != null)
@@ -109,12 +115,18 @@ namespace SX4Skype
 				// Update Database
 				cmd = "UPDATE log SET content=@content WHERE id=@id";
 				m_Connection.Open();
-				command = m_Connection.CreateCommand();
-				command.CommandText = cmd;
-				command.Parameters.AddWithValue("@content", FileName);
-				command.Parameters.AddWithValue("@id", LogID);
-				command.ExecuteNonQuery();
-				m_Connection.Close();
+				try
+				{
+					command = m_Connection.CreateCommand();
+					command.CommandText = cmd;
+					command.Parameters.AddWithValue("@content", FileName);
+					command.Parameters.AddWithValue("@id", LogID);
+					command.ExecuteNonQuery();
+				}
+				finally
+				{
+					m_Connection.Close();
+				}
 			}
 		}
 
@@ -158,23 +170,29 @@ namespace SX4Skype
 				command1.CommandText = cmd2;
 				command1.Parameters.AddWithValue("@id", LogID);
 				m_Connection.Open();
-				SQLiteDataReader reader = command1.ExecuteReader();
-				if (reader.HasRows)
+				try
 				{
-					reader.Read();
-					// A null category in the row would make this cast throw, which is why inserts
-					// always write "" instead of null.
-					string categories = (string)reader.GetValue(0);
-					if (categories != "")
+					SQLiteDataReader reader = command1.ExecuteReader();
+					if (reader.HasRows)
 					{
-						if (category_string != "")
-							category_string = category_string + "," + categories;
-						else
-							category_string = categories;
+						reader.Read();
+						// A null category in the row would make this cast throw, which is why inserts
+						// always write "" instead of null.
+						string categories = (string)reader.GetValue(0);
+						if (categories != "")
+						{
+							if (category_string != "")
+								category_string = category_string + "," + categories;
+							else
+								category_string = categories;
+						}
 					}
+					reader.Dispose();
 				}
-				reader.Dispose();
-				m_Connection.Close();
+				finally
+				{
+					m_Connection.Close();
+				}
 
 				if( Action != 0 )
 				{
@@ -194,12 +212,18 @@ namespace SX4Skype
 			}
 
 			m_Connection.Open();
-			command.CommandText = cmd;
-			if (LogID == "")
-				LogID = command.ExecuteScalar().ToString();
-			else
-				command.ExecuteNonQuery();
-			m_Connection.Close();
+			try
+			{
+				command.CommandText = cmd;
+				if (LogID == "")
+					LogID = command.ExecuteScalar().ToString();
+				else
+					command.ExecuteNonQuery();
+			}
+			finally
+			{
+				m_Connection.Close();
+			}
 
 			if (Content != null && Content != "")
 			{
@@ -213,28 +237,34 @@ namespace SX4Skype
 				// Check if chat has existing log file
 				string sql = "SELECT content FROM log WHERE id=@id";
 				m_Connection.Open();
-				command = m_Connection.CreateCommand();
-				command.CommandText = sql;
-				command.Parameters.AddWithValue("@id", LogID);
-				SQLiteDataReader reader1 = command.ExecuteReader();
-				// Once a transcript path is stored for the row, later messages keep going to that
-				// file, even after the day folder changes.
-				if (reader1.Read())
+				try
 				{
-					string result = reader1.GetString(0);
-					try
+					command = m_Connection.CreateCommand();
+					command.CommandText = sql;
+					command.Parameters.AddWithValue("@id", LogID);
+					SQLiteDataReader reader1 = command.ExecuteReader();
+					// Once a transcript path is stored for the row, later messages keep going to that
+					// file, even after the day folder changes.
+					if (reader1.Read())
 					{
-						if (result != "")
+						string result = reader1.GetString(0);
+						try
 						{
-							fileName = result;	//File exists
+							if (result != "")
+							{
+								fileName = result;	//File exists
+							}
+						}
+						catch
+						{
 						}
 					}
-					catch
-					{
-					}
+					reader1.Dispose();
 				}
-				reader1.Dispose();
-				m_Connection.Close();
+				finally
+				{
+					m_Connection.Close();
+				}
 
 				// If no File exists -> create new file name
 				if (fileName == "")
@@ -250,12 +280,18 @@ namespace SX4Skype
 					// Update Database
 					cmd = "UPDATE log SET content=@content WHERE id=@id";
 					m_Connection.Open();
-					command = m_Connection.CreateCommand();
-					command.CommandText = cmd;
-					command.Parameters.AddWithValue("@content", fileName);
-					command.Parameters.AddWithValue("@id", LogID);
-					command.ExecuteNonQuery();
-					m_Connection.Close();
+					try
+					{
+						command = m_Connection.CreateCommand();
+						command.CommandText = cmd;
+						command.Parameters.AddWithValue("@content", fileName);
+						command.Parameters.AddWithValue("@id", LogID);
+						command.ExecuteNonQuery();
+					}
+					finally
+					{
+						m_Connection.Close();
+					}
 				}
 
 				try
@@ -307,9 +343,15 @@ namespace SX4Skype
 
             System.Data.DataSet ds = new System.Data.DataSet();
             m_Connection.Open();
-            SQLiteDataAdapter command = new SQLiteDataAdapter(cmdString, m_Connection);
-            command.Fill(ds);
-            m_Connection.Close();
+            try
+            {
+                SQLiteDataAdapter command = new SQLiteDataAdapter(cmdString, m_Connection);
+                command.Fill(ds);
+            }
+            finally
+            {
+                m_Connection.Close();
+            }
             return ds;
         }
 
@@ -318,10 +360,16 @@ namespace SX4Skype
 			string cmd = "SELECT count(*) FROM log as cnt";
 			int count = 0;
 			m_Connection.Open();
-			SQLiteCommand command = m_Connection.CreateCommand();
-			command.CommandText = cmd;
-			count = int.Parse(command.ExecuteScalar().ToString());
-			m_Connection.Close();
+			try
+			{
+				SQLiteCommand command = m_Connection.CreateCommand();
+				command.CommandText = cmd;
+				count = int.Parse(command.ExecuteScalar().ToString());
+			}
+			finally
+			{
+				m_Connection.Close();
+			}
 			return count;
         }
 
@@ -333,27 +381,33 @@ namespace SX4Skype
         {
 			string sql = "SELECT content FROM log WHERE id='" + id.ToString() + "'";
 			m_Connection.Open();
-			SQLiteCommand command = m_Connection.CreateCommand();
-			command.CommandText = sql;
-			SQLiteDataReader reader = command.ExecuteReader();
-			if (reader.Read())
+			try
 			{
-				string result = reader.GetString(0);
-				try
+				SQLiteCommand command = m_Connection.CreateCommand();
+				command.CommandText = sql;
+				SQLiteDataReader reader = command.ExecuteReader();
+				if (reader.Read())
 				{
-					if (result != "")
-						File.Delete(result);
+					string result = reader.GetString(0);
+					try
+					{
+						if (result != "")
+							File.Delete(result);
+					}
+					catch
+					{
+					}
 				}
-				catch
-				{
-				}
-			}
-			reader.Dispose();
+				reader.Dispose();
 
-            sql = "DELETE FROM log WHERE id='" + id.ToString() + "'";
-            command.CommandText = sql;
-            command.ExecuteNonQuery();
-			m_Connection.Close();
+                sql = "DELETE FROM log WHERE id='" + id.ToString() + "'";
+                command.CommandText = sql;
+                command.ExecuteNonQuery();
+			}
+			finally
+			{
+				m_Connection.Close();
+			}
         }
 	}
 }

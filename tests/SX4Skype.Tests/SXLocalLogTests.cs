@@ -84,6 +84,16 @@ namespace SX4Skype.Tests
         }
 
         [Fact]
+        public void AFailedQueryLeavesTheStoreUsable()
+        {
+            Assert.ThrowsAny<Exception>(() => SXLocalLog.GetData("no_such_column"));
+
+            string logID = "";
+            SXLocalLog.LogCall("bob", "alice", Begin, ClassifyResult.Unknown, ref logID, null, ApplicationID.Skype, null, "alice");
+            Assert.Equal(1, SXLocalLog.GetDataCount());
+        }
+
+        [Fact]
         public void DeleteRemovesTheRowAndItsArchivedFile()
         {
             string logID = "";
