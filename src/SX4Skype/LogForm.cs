@@ -60,6 +60,7 @@ namespace SX4Skype
                 Rectangle r = new Rectangle(0, 0, BasePanel.Width, BasePanel.Height);
                 LinearGradientBrush p = new LinearGradientBrush(r, Color.Black, Color.DimGray, LinearGradientMode.ForwardDiagonal);
                 gfx.FillRectangle(p, r);
+                p.Dispose();
             }
         }
 
@@ -222,6 +223,7 @@ namespace SX4Skype
 
                         doc.Write("</table></body></html>");
                         chatForm.ShowDialog();
+                        chatForm.Dispose();
 
                         
                         m_ModalMode = false;
@@ -322,6 +324,7 @@ namespace SX4Skype
                                 factor = bitmap.Width / factor;
                             }
                             image = bitmap.GetThumbnailImage((int)(bitmap.Width / factor), (int)(bitmap.Height / factor), null, IntPtr.Zero);
+                            bitmap.Dispose();
                         }
                         // The label is never shown; it only carries the text and a default font
                         // for drawing.
@@ -363,6 +366,13 @@ namespace SX4Skype
                         // avatar was found, and is centred vertically.
                         Point location = new Point(e.CellBounds.Location.X + 32 + 1 + 1, e.CellBounds.Location.Y + ((e.CellBounds.Height - (int)(size.Height)) / 2) + 1);
                         e.Graphics.DrawString(label.Text, label.Font, brush, location);
+                        brush.Dispose();
+                        label.Dispose();
+                        // Next to a name, the image is the avatar thumbnail made for this paint.
+                        if (image != null)
+                        {
+                            image.Dispose();
+                        }
                     }
                     e.Graphics.EndContainer(container);
                     e.Handled = true;
