@@ -35,17 +35,21 @@ namespace SX4Skype
                 rk = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(args[i + 1], true);
                 if (rk == null) rk = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(args[i + 1]);
               }
-              // Only "DWord" is converted, via Int32.Parse; every other type name is written as a
-              // string value.
-              if (args[i + 3] == RegistryValueKind.DWord.ToString())
+              // The key is closed after its value is written, and also when this group fails.
+              using (rk)
               {
-                rvk = RegistryValueKind.DWord;
-                value = Int32.Parse(args[i + 4]);
+                // Only "DWord" is converted, via Int32.Parse; every other type name is written as a
+                // string value.
+                if (args[i + 3] == RegistryValueKind.DWord.ToString())
+                {
+                  rvk = RegistryValueKind.DWord;
+                  value = Int32.Parse(args[i + 4]);
+                }
+                else value = args[i + 4];
+                // If the part is anything but "CurrentUser", rk stays null and this throws, which
+                // turns into exit code 1.
+                rk.SetValue(args[i + 2], value, rvk);
               }
-              else value = args[i + 4];
-              // If the part is anything but "CurrentUser", rk stays null and this throws, which
-              // turns into exit code 1.
-              rk.SetValue(args[i + 2], value, rvk);
             }
           }
           catch
