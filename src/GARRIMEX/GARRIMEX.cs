@@ -36,10 +36,9 @@ namespace GARRIMEX
     {
         Unknown = 0,
         /// <summary>
-        /// Failed shares the value 0 with Unknown, so the two compare equal and cannot be told
-        /// apart after reading.
+        /// Failed is negative, as in ClassifyResult, so it never compares equal to Unknown.
         /// </summary>
-        Failed = 0,
+        Failed = -1,
         UseCentralPolicy = 1,
         UseLocalPolicy = 2
     }
