@@ -62,9 +62,9 @@ namespace SX4Skype
             // Update
 			else
 			{
-				// A zero Action means no new classification, so only end_time moves forward and
+				// An Unknown Action means no new classification, so only end_time moves forward and
 				// the earlier action stays.
-				if( Action !=0 )
+				if( Action != GARRIMEX.ClassifyResult.Unknown )
 				{
 					cmd = "UPDATE log SET action=@action, end_time=@end_time WHERE id=@id";
 					command.Parameters.AddWithValue("@action", Action.ToString());
@@ -194,7 +194,7 @@ namespace SX4Skype
 					m_Connection.Close();
 				}
 
-				if( Action != 0 )
+				if( Action != GARRIMEX.ClassifyResult.Unknown )
 				{
 					cmd = "UPDATE log SET action=@action, category=@category, end_time=@end_time WHERE id=@id";
 					command.Parameters.AddWithValue("@action", Action.ToString());
