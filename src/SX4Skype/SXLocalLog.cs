@@ -339,13 +339,12 @@ namespace SX4Skype
         {
             // The column list is inserted as is, so callers must pass only fixed column names.
             string cmd = "SELECT " + columns + " FROM log ORDER BY begin_time DESC";
-            string cmdString = string.Format(cmd);
 
             System.Data.DataSet ds = new System.Data.DataSet();
             m_Connection.Open();
             try
             {
-                SQLiteDataAdapter command = new SQLiteDataAdapter(cmdString, m_Connection);
+                SQLiteDataAdapter command = new SQLiteDataAdapter(cmd, m_Connection);
                 command.Fill(ds);
             }
             finally
