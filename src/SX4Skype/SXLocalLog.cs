@@ -316,15 +316,15 @@ namespace SX4Skype
 					}
 
 					// Build Elements
-					XmlNode nodes = doc.DocumentElement;
-					XmlElement elements = doc.CreateElement("chatmessage");
+					XmlNode chatNode = doc.DocumentElement;
+					XmlElement messageElement = doc.CreateElement("chatmessage");
 					// CDATA keeps the message text literal, so markup characters need no escaping.
 					XmlCDataSection cdata = doc.CreateCDataSection(Content);
-					elements.SetAttribute("sender", SenderID);
-					elements.SetAttribute("receiver", ReceiverID);
-					elements.SetAttribute("time", Time.ToString("yyyy-MM-dd HH:mm:ss"));
-					elements.AppendChild(cdata);
-					nodes.AppendChild(elements);
+					messageElement.SetAttribute("sender", SenderID);
+					messageElement.SetAttribute("receiver", ReceiverID);
+					messageElement.SetAttribute("time", Time.ToString("yyyy-MM-dd HH:mm:ss"));
+					messageElement.AppendChild(cdata);
+					chatNode.AppendChild(messageElement);
 
 					// Save File
 					doc.Save(fileName);
